@@ -12,11 +12,10 @@ namespace RENRAREN.URPModResources
     {
         public static void OverrideQualitySettings(BuildTarget target)
         {
-            // Only exact enum values match, so StandaloneWindows64 reaches the warning branch.
             if (target == BuildTarget.Android)
             {
             }
-            else if (target == BuildTarget.StandaloneWindows)
+            else if (target == BuildTarget.StandaloneWindows || target == BuildTarget.StandaloneWindows64)
             {
             }
             else
