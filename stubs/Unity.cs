@@ -30,9 +30,9 @@ namespace UnityEngine.Rendering
 
         public void SetBufferData(ComputeBuffer buffer, IntPtr data, int sourceStart, int bufferStart, int count, int stride)
         {
-            var bytes = new byte[count * stride];
-            Marshal.Copy(data + sourceStart * stride, bytes, 0, bytes.Length);
-            Commands.Add(() => bytes.CopyTo(buffer.Bytes, bufferStart * stride));
+            var staged = new ComputeBuffer(count, stride);
+            staged.SetData(data, sourceStart, 0, count, stride);
+            Commands.Add(() => staged.Bytes.CopyTo(buffer.Bytes, bufferStart * stride));
         }
     }
 }
