@@ -13,8 +13,7 @@ namespace RENRAREN.URPModResources
         {
             // Passing true makes it a floating utility window; GetWindow reuses an open one
             // instead of creating a duplicate.
-            URPModSetupUI w = GetWindow<URPModSetupUI>(true, "URP Additional Asset Manager");
-            w.Show();
+            GetWindow<URPModSetupUI>(true, "URP Additional Asset Manager").Show();
         }
     }
 }
